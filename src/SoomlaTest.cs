@@ -43,8 +43,12 @@ namespace Soomla
         public int GetVersion()
         {
             // Soomla compares this version to decide whether to reload the stored catalogue, so
-            // raise it when the goods change.
-            return 0;
+            // it follows the purchase IDs and changes when the goods change.
+            int version = 0;
+            foreach (VirtualGood good in goods)
+                foreach (char c in good.ItemId + ",")
+                    version = version * 31 + c;
+            return version;
         }
 
         public VirtualCurrency[] GetCurrencies()

@@ -32,5 +32,6 @@ public class SoomlaTestTests
         Assert.Empty(assets.GetCurrencyPacks());
         Assert.Empty(assets.GetCategories());
         Assert.Empty(assets.GetGoods());
+        Assert.NotEqual(0, new SoomlaTest(new[] { "coins" }).GetVersion());
     }
 }
