@@ -30,8 +30,8 @@ namespace Soomla
                         );
                 else
                     goods[i] = new SingleUseVG(
-                  "No Ads",                                                  // name
-                  "Test purchase of MANAGED item.",                               // description
+                  purchases[i],                                                  // name
+                  "Test purchase of UNMANAGED item.",                               // description
                   purchases[i],                                                          // item id
                   new PurchaseWithMarket(new MarketItem(purchases[i], 0.99))      // the way this virtual good is purchased
                   );

@@ -39,11 +39,13 @@ namespace Soomla.Store
 
     public abstract class VirtualGood
     {
+        public string Name;
         public string ItemId;
         public PurchaseWithMarket PurchaseType;
 
         protected VirtualGood(string name, string description, string itemId, PurchaseWithMarket purchaseType)
         {
+            Name = name;
             ItemId = itemId;
             PurchaseType = purchaseType;
         }

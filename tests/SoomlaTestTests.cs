@@ -16,6 +16,7 @@ public class SoomlaTestTests
         Assert.IsType<LifetimeVG>(goods[0]);
         Assert.IsType<SingleUseVG>(goods[1]);
         Assert.Equal(new[] { "no.remove_ads.x", "coins" }, Array.ConvertAll(goods, g => g.ItemId));
+        Assert.Equal("coins", goods[1].Name);
         Assert.Equal("coins", goods[1].PurchaseType.MarketItem.ProductId);
         Assert.Equal(0.99, goods[1].PurchaseType.MarketItem.Price);
         Assert.Contains("purchaseID:coins", log.ToString());
